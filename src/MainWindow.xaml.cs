@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using C1Test.ViewModel;
 
 namespace C1Test;
 
@@ -11,5 +12,6 @@ public partial class MainWindow : Window
     public MainWindow()
     {
         InitializeComponent();
+        DataContext = new MainWindowViewModel();
     }
 }
