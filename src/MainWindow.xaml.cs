@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
 using C1Test.ViewModel;
 
 namespace C1Test;
